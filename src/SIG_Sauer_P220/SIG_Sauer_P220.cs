@@ -13,10 +13,6 @@ namespace Dorlaren.SIG_Sauer_P220
 	{
 		internal new static ManualLogSource Logger;
 
-		public SIG_Sauer_P220Plugin()
-		{
-		}
-
 		private void Awake()
 		{
 			Logger = base.Logger;
