@@ -16,7 +16,7 @@ namespace Dorlaren.SIG_Sauer_P220
 		private void Awake()
 		{
 			Logger = base.Logger;
-            LoadAssets();
+			LoadAssets();
 		}
 
 		private void LoadAssets()
